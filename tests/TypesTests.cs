@@ -20,6 +20,8 @@ public class TypesTests
 		Assert.True(R.Contains(10, 20));
 		Assert.False(R.Contains(40, 20));
 		Assert.False(R.Contains(TPoint.Create(10, 60)));
+		Assert.True(R.Contains(R) && R.Contains(TRect.Create(20, 30, 40, 60)));
+		Assert.False(R.Contains(TRect.Create(20, 30, 41, 60)));
 	}
 
 	[Fact]

@@ -153,7 +153,7 @@ namespace Elrevia.Vcl.Types
 
 		public bool Contains(TRect Value)
 		{
-			return (Value.Left >= Left) && (Value.Top >= Top) && (Value.Right < Right) && (Value.Bottom < Bottom);
+			return (Value.Left >= Left) && (Value.Top >= Top) && (Value.Right <= Right) && (Value.Bottom <= Bottom);
 		}
 
 		/// <summary>
