@@ -148,9 +148,9 @@ namespace Elrevia.Examples.Delphi.RichTextBox.Find
 		/// </summary>
 		internal void SetSearchOptions([In] RichTextBoxFinds Value)
 		{
-			MatchCaseCheckBox.Checked = ((RichTextBoxFinds)(Value & RichTextBoxFinds.MatchCase)) != RichTextBoxFinds.None;
-			ReverseCheckBox.Checked = ((RichTextBoxFinds)(Value & RichTextBoxFinds.Reverse)) != RichTextBoxFinds.None;
-			MatchWholeWordOnlyCheckBox.Checked = ((RichTextBoxFinds)(Value & RichTextBoxFinds.WholeWord)) != RichTextBoxFinds.None;
+			MatchCaseCheckBox.Checked = (Value & RichTextBoxFinds.MatchCase) != RichTextBoxFinds.None;
+			ReverseCheckBox.Checked = (Value & RichTextBoxFinds.Reverse) != RichTextBoxFinds.None;
+			MatchWholeWordOnlyCheckBox.Checked = (Value & RichTextBoxFinds.WholeWord) != RichTextBoxFinds.None;
 		}
 
 		protected override void Dispose(bool Disposing)
