@@ -4,7 +4,6 @@ namespace Elrevia.Examples.Delphi.RichTextBox.Find
 	using System.Drawing;
 	using System.ComponentModel;
 	using System.Windows.Forms;
-	using System.Runtime.InteropServices;
 
 	/// <summary>
 	/// Modal find dialog. The caller sets SearchText and SearchOptions, shows the form, and reads
@@ -121,7 +120,7 @@ namespace Elrevia.Examples.Delphi.RichTextBox.Find
 			return FindTextBox.Text;
 		}
 
-		internal void SetSearchText([In] System.String Value)
+		internal void SetSearchText(System.String Value)
 		{
 			FindTextBox.Text = Value;
 		}
@@ -146,7 +145,7 @@ namespace Elrevia.Examples.Delphi.RichTextBox.Find
 		/// Each box reflects only its own flag. Any other RichTextBoxFinds bits in Value are
 		/// ignored and are dropped by the next GetSearchOptions.
 		/// </summary>
-		internal void SetSearchOptions([In] RichTextBoxFinds Value)
+		internal void SetSearchOptions(RichTextBoxFinds Value)
 		{
 			MatchCaseCheckBox.Checked = (Value & RichTextBoxFinds.MatchCase) != RichTextBoxFinds.None;
 			ReverseCheckBox.Checked = (Value & RichTextBoxFinds.Reverse) != RichTextBoxFinds.None;
